@@ -1,0 +1,10 @@
+namespace Operation
+{
+    public class CmdUnequip
+    {
+        public static void Go(string rid, string owner, string pos)
+        {
+            GameServer.Send("CmdUnequip", rid, owner, pos);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+public enum DCAccountType
+{
+    DC_Anonymous,
+    DC_Registered,
+    DC_SinaWeibo,
+    DC_QQ,
+    DC_QQWeibo,
+    DC_ND91,
+    DC_Type1,
+    DC_Type2,
+    DC_Type3,
+    DC_Type4,
+    DC_Type5,
+    DC_Type6,
+    DC_Type7,
+    DC_Type8,
+    DC_Type9,
+    DC_Type10
+}

@@ -1,0 +1,6 @@
+public enum DCGender
+{
+    DC_UNKNOWN,
+    DC_MALE,
+    DC_FEMALE
+}
