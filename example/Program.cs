@@ -4,6 +4,7 @@ using UnityEngine;
 using Logic;
 using Datas;
 
+DCAgent.setLogOn();
 GameObject main = new GameObject("Main");
 main.AddComponent<DataEyeSupport>();
 main.AddComponent<FoxAnalyticsSession>();

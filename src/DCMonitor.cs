@@ -1,10 +1,11 @@
 /// <summary>
-/// addMonitor returns immediately, so the duration and other arguments are not recorded.
+/// addMonitor hands DCAgent one report of the duration and the other arguments.
 /// </summary>
 public class DCMonitor
 {
 
     public static void addMonitor(string monitorName, string callDesc, bool isSucc, long duration)
     {
+        DCAgent.report("DCMonitor.addMonitor", monitorName, callDesc, isSucc, duration);
     }
 }

@@ -48,6 +48,8 @@ public class DataEyeSupport : MonoBehaviour
 
     public static void Login(string account)
     {
+        DCAccount.login(account);
+
         // Each trigger reads its field when it fires and reports it with the field name as
         // coinType. For example, a gem update reports as "gem".
         Logic.ME.user.dbase.RegisterTriggerField("DataEyeSupport_money", new string[] { "money" }, new Task((object para, object[] list) =>
@@ -78,42 +80,47 @@ public class DataEyeSupport : MonoBehaviour
 
     public static void Logout()
     {
+        DCAccount.logout();
     }
 
     public static void SetLevel(int level)
     {
-
+        DCAccount.setLevel(level);
     }
 
     public static void SetGameServer(string server)
     {
-
+        DCAccount.setGameServer(server);
     }
 
     public static void SetGender(bool isMale)
     {
-
+        DCAccount.setGender(isMale ? DCGender.DC_MALE : DCGender.DC_FEMALE);
     }
 
     public static void SetAge(int age)
     {
-
+        DCAccount.setAge(age);
     }
 
     public static void OnCharge( string orderId, double amount, string currencyType, string paymentType)
     {
+        DCVirtualCurrency.OnCharge(orderId, amount, currencyType, paymentType);
     }
 
     public static void OnChargeSuccess(string orderId)
     {
+        DCVirtualCurrency.OnChargeSuccess(orderId);
     }
 
     public static void OnChargeOnlySuccess(double amount, string currencyType, string paymentType)
     {
+        DCVirtualCurrency.OnChargeOnlySuccess(amount, currencyType, paymentType);
     }
 
     public static void SetCoinNum(int coinNum, String coinType)
     {
+        DCCoin.setCoinNum(coinNum, coinType);
     }
 
     /// <summary>

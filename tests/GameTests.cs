@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Logic;
 using Datas;
@@ -54,5 +55,51 @@ public class GameTests
         app.SendMessage("OnApplicationQuit");
 
         Assert.Equal(new[] { "start", "end", "start", "end" }, FoxPlugin.sessions);
+    }
+
+    [Fact]
+    public void LoginReportsAccountServerLevelAndWatchedCoinsUntilDestroyed()
+    {
+        ME.eventLoginOK = null;
+        ME.serverID = 3;
+        ME.user = new Container("hero");
+        ME.user.dbase.Set("level", 9);
+        Communicate.AccountInfo.Set("account", "alice");
+        GameObject scene = new GameObject("DataEye");
+        scene.AddComponent<DataEyeSupport>();
+        scene.SendMessage("Awake");
+        DataEyeServer.reports.Clear();
+
+        ME.eventLoginOK();
+        ME.eventLoginOK();
+        ME.user.dbase.Set("gem", 40);
+        ME.user.dbase.Set("exp", 5);
+
+        string[] login = { "DCAccount.login(alice)", "DCAccount.setGameServer(3)", "DCAccount.setLevel(9)" };
+        Assert.Equal(login.Concat(login).Append("DCCoin.setCoinNum(40, gem)"), DataEyeServer.reports);
+
+        scene.SendMessage("OnDestroy");
+        DataEyeServer.reports.Clear();
+        ME.eventLoginOK?.Invoke();
+        Assert.Empty(DataEyeServer.reports);
+    }
+
+    [Fact]
+    public void ConfigParamsAnswerDefaultsUntilUpdateFetchesThemThenCallBack()
+    {
+        DataEyeServer.parameters["title"] = "Spring";
+        DataEyeServer.parameters["max"] = "12";
+        DataEyeServer.parameters["open"] = "true";
+        Alart receiver = new GameObject("ConfigReceiver").AddComponent<Alart>();
+        DCConfigParams.setUpdateSuccessCallBack("ConfigReceiver", "Show");
+
+        Assert.Equal("none", DCConfigParams.getParameterString("title", "none"));
+        DCConfigParams.update();
+
+        Assert.Equal("Spring", DCConfigParams.getParameterString("title", "none"));
+        Assert.Equal(12, DCConfigParams.getParameterInt("max", 0));
+        Assert.Equal(7, DCConfigParams.getParameterInt("title", 7));
+        Assert.True(DCConfigParams.getParameterBoolean("open", false));
+        Assert.Equal(DCConfigParams.DATAEYE_CONFIG_PARAMS_UPDATE_SUCCESS, receiver.text);
     }
 }
