@@ -19,7 +19,7 @@ public class DCAgent
     /// </summary>
     public static void report(string method, params object[] args)
     {
-        string line = method + "(" + string.Join(", ", args.Select(a => a is Dictionary<string, string> ? string.Join(" ", (Dictionary<string, string>)a) : a)) + ")";
+        string line = method + "(" + string.Join(", ", args.Select(a => a is Dictionary<string, string> pairs ? string.Join(" ", pairs) : a)) + ")";
         DataEyeServer.reports.Add(line);
         if (logOn)
             Debug.Log(line);
