@@ -19,7 +19,7 @@ public class EquipPopMenu : MonoBehaviour
 	}
     void Awake()
     {
-        Scheduler.Call((Scheduler.SafeCallFunc)delegate()
+        Scheduler.Call(delegate()
         {
             background.ClickHandler += delegate(GameObject sender)
             {
@@ -30,7 +30,7 @@ public class EquipPopMenu : MonoBehaviour
             {
                 // The bag must have a free slot before unequipping, since the command needs a
                 // target position; an empty result means the bag is full.
-                string pid = ContainerM.GetFreePos((Container)ME.user, 1);
+                string pid = ContainerM.GetFreePos(ME.user, 1);
                 if (string.IsNullOrEmpty(pid))
                 {
                     App.alart.Show("包裹已满无法卸载！");
@@ -38,7 +38,7 @@ public class EquipPopMenu : MonoBehaviour
                 }
                 // The server command is sent before the local gear is changed.
                 Operation.CmdUnequip.Go(_rid, ME.GetRid(),pid);
-                Property p = Rid.FindObjectByRid(_rid) as Property;
+                Property p = Rid.FindObjectByRid(_rid);
                 (Rid.FindObjectByRid(BaggageUI.player) as Container).UnloadProperty(p);
                 Hide();
 
