@@ -131,15 +131,13 @@ public class DataEyeSupport : MonoBehaviour
     {
         get
         {
-            string channeint_id = string.Empty;
-            {
-                channeint_id += "QC_";
-            }
-			channeint_id += "IMD_";
-			channeint_id += "WELLEVEL_";
-			channeint_id += "CN";
+            string channelId = string.Empty;
+            channelId += "QC_";
+			channelId += "IMD_";
+			channelId += "WELLEVEL_";
+			channelId += "CN";
 
-			return channeint_id;
+			return channelId;
 		}
 	}
 }
